@@ -1,0 +1,105 @@
+namespace Lorrerex.eSolution.ePayroll.BO
+{
+    using System.Collections.Generic;
+    using Lorrerex.eSolution.Class;
+
+    /// <summary>
+    /// Fluent helper over SQLBuilder. Each method records columns, parameters and the statement
+    /// type on the base class and returns this, so calls can be chained.
+    /// </summary>
+    public class CustomSqlBuilder<TModel> : SQLBuilder<TModel>
+    {
+        /// <summary>
+        /// Column names are wrapped in square brackets only, with no escaping. A name that contains
+        /// ']' produces broken SQL.
+        /// </summary>
+        public CustomSqlBuilder<TModel> Select(string[] columns)
+        {
+            List<string> list = new List<string>();
+            foreach (string str in columns)
+            {
+                list.Add("[" + str + "]");
+            }
+            base.PassInColumns = list.ToArray();
+            return this;
+        }
+
+        public CustomSqlBuilder<TModel> Update(List<string> columns, TModel item)
+        {
+            base.SqlType = SqlBuilderTypes.Update;
+            base.DataItem = item;
+            foreach (string str in columns)
+            {
+                // The value is read from the item by reflection on the item's runtime type, which
+                // can be a subtype of TModel.
+                base.sqlParameters.Add(str, ObjectModelCollectionHelper.GetFieldValue<TModel>(item.GetType(), str, item));
+            }
+            List<string> list = new List<string>();
+            foreach (string str2 in columns)
+            {
+                list.Add(string.Concat(new object[] { "[", str2, "]=@", str2 }));
+            }
+            base.PassInColumns = list.ToArray();
+            return this;
+        }
+
+        public CustomSqlBuilder<TModel> Insert(List<string> columns, TModel item)
+        {
+            List<string> list2 = new List<string>();
+            base.SqlType = SqlBuilderTypes.Insert;
+            base.DataItem = item;
+            List<string> list3 = columns;
+            foreach (string str in list3)
+            {
+                base.sqlParameters.Add(str, ObjectModelCollectionHelper.GetFieldValue<TModel>(item.GetType(), str, item));
+            }
+            List<string> list = new List<string>();
+            foreach (string str2 in list3)
+            {
+                list.Add("[" + str2 + "]");
+                list2.Add("@" + str2);
+            }
+            base.PassInColumns = list.ToArray();
+            base.InsertValues = list2.ToArray();
+            return this;
+        }
+
+        public CustomSqlBuilder<TModel> Where(params QI[] queryItems)
+        {
+            List<string> list = new List<string>();
+            foreach (QI qi in queryItems)
+            {
+                string item = qi.Item;
+                // A QI with a null Value is passed through as raw text, unless that text is empty,
+                // in which case it is dropped.
+                if (qi.Value != null)
+                {
+                    for (int i = 0; i < qi.Value.Length; i++)
+                    {
+                        base.sqlParameters.Add(item, qi.Value[i].ToString());
+                        // This runs once per element of Value. With two values the second pass
+                        // wraps the text again, giving "[[x]=@x]=@[x]=@x", and adds the same
+                        // parameter key twice.
+                        item = "[" + item + "]=@" + item;
+                    }
+                }
+                if (!string.IsNullOrEmpty(item))
+                {
+                    list.Add(item);
+                }
+            }
+            this.Query = list.ToArray();
+            return this;
+        }
+
+        /// <summary>
+        /// Delete reuses Where for its filter. Calling it with no items leaves Query empty.
+        /// </summary>
+        public CustomSqlBuilder<TModel> Delete(params QI[] queryItems)
+        {
+            base.SqlType = SqlBuilderTypes.Delete;
+            this.Where(queryItems);
+            return this;
+        }
+    }
+}
