@@ -1,4 +1,3 @@
-using Lorrerex.Common;
 using System;
 using System.Runtime.Serialization;
 

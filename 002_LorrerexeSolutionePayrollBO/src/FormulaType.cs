@@ -1,5 +1,4 @@
 using System.Runtime.Serialization;
-using Lorrerex.eSolution.Base;
 
 namespace Lorrerex.eSolution.ePayroll.BO
 {

@@ -1,0 +1,46 @@
+using System.IO;
+using System.Runtime.Serialization;
+using Lorrerex.eSolution.ePayroll.BO;
+using Xunit;
+
+namespace Enterprise.Tests
+{
+    public class PayrollContractTests
+    {
+        internal static T RoundTrip<T>(T item)
+        {
+            DataContractSerializer serializer = new DataContractSerializer(typeof(T));
+            using (MemoryStream stream = new MemoryStream())
+            {
+                serializer.WriteObject(stream, item);
+                stream.Position = 0;
+                return (T)serializer.ReadObject(stream);
+            }
+        }
+
+        [Fact]
+        public void Employee_RoundTrip_KeepsValuesAndRelinksEveryChild()
+        {
+            Employee sent = new Employee();
+            sent.No = "E001";
+            sent.EmpName = "Tan Ah Kow";
+            sent.Nric = "S1234567D";
+
+            Employee back = RoundTrip(sent);
+
+            Assert.Equal("E001", back.No);
+            Assert.Equal("Tan Ah Kow", back.EmpName);
+            Assert.Equal("S1234567D", back.Nric);
+            Assert.Same(back, back.Progression.Employee);
+            Assert.Same(back, back.EmpMisc.Employee);
+            Assert.Same(back, Assert.Single(back.Bank).Employee);
+            Assert.Same(back, Assert.Single(back.EmployeeCostCentre).Employee);
+            Assert.Same(back, back.Employment.Employee);
+            Assert.Same(back, back.PayGroup.Employee);
+            Assert.Same(back, back.Calendar.Employee);
+            // the sender's own links are put back after writing
+            Assert.Same(sent, sent.EmpMisc.Employee);
+            Assert.Same(sent, sent.Calendar.Employee);
+        }
+    }
+}
