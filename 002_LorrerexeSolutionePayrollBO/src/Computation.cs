@@ -134,8 +134,8 @@ namespace Lorrerex.eSolution.ePayroll.BO
 			/// </summary>
 			private string _CODE6="";
 			/// <summary>
-			/// Get-only, so data contract serialization writes it out but cannot set it on the way
-			/// back in.
+			/// Computed from CODE6; the empty private setter lets data contract serialization read it
+			/// back in without changing it.
 			/// </summary>
 			[DataMember]
 		    public Int32 iCODE6 {
@@ -152,6 +152,7 @@ namespace Lorrerex.eSolution.ePayroll.BO
                      }                     
                  } else return 2;
               }
+              private set { }
           }
     }
 }

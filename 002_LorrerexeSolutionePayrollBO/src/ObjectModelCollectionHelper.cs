@@ -238,9 +238,8 @@ namespace Lorrerex.eSolution.ePayroll.BO
 
 
         /// <summary>
-        /// Writes every property into the column that GetColumn maps it to. CreateTable names
-        /// columns by property name, so a property whose attribute name differs has no matching
-        /// column.
+        /// Writes every property into the column that GetColumn maps it to, as CreateTable names
+        /// it.
         /// </summary>
         public static DataTable ConvertTo<T>(IList<T> list)
         {
@@ -376,7 +375,7 @@ namespace Lorrerex.eSolution.ePayroll.BO
         }
 
         /// <summary>
-        /// One column per public property, named by the property; a nullable property type is
+        /// One column per public property, named as GetColumn maps it; a nullable property type is
         /// rejected by DataColumn.
         /// </summary>
         public static DataTable CreateTable<T>()
@@ -387,7 +386,7 @@ namespace Lorrerex.eSolution.ePayroll.BO
 
             foreach (PropertyDescriptor prop in properties)
             {
-                table.Columns.Add(prop.Name, prop.PropertyType);
+                table.Columns.Add(GetColumn(entityType, prop.Name), prop.PropertyType);
             }
             return table;
         }

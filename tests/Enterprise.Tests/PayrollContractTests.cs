@@ -42,5 +42,33 @@ namespace Enterprise.Tests
             Assert.Same(sent, sent.EmpMisc.Employee);
             Assert.Same(sent, sent.Calendar.Employee);
         }
+
+        [Fact]
+        public void User_RoundTrip_RelinksPasswordsToTheUserReadBack()
+        {
+            User sent = new User();
+            sent.UserID = "ADMIN";
+            sent.Password.Add(new Password(sent) { Value = "secret" });
+
+            User back = RoundTrip(sent);
+
+            Assert.Equal("ADMIN", back.UserID);
+            Password password = Assert.Single(back.Password);
+            Assert.Equal("secret", password.Value);
+            Assert.Same(back, password.User);
+            Assert.Same(sent, sent.Password[0].User);
+        }
+
+        [Fact]
+        public void Computation_RoundTrip_KeepsValuesAndComputedCode6()
+        {
+            Computation sent = new Computation();
+            sent.MONTHPERYEAR = 12;
+
+            Computation back = RoundTrip(sent);
+
+            Assert.Equal(12, back.MONTHPERYEAR);
+            Assert.Equal(2, back.iCODE6);
+        }
     }
 }
