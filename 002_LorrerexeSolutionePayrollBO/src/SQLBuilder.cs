@@ -42,7 +42,7 @@ namespace Lorrerex.eSolution.Class
                     sql = "SELECT " + (PassInColumns.Length > 0 ? string.Join(", ", PassInColumns) : "*") + " FROM " + table;
                     break;
             }
-            if (Query != null && Query.Length > 0)
+            if (Query.Length > 0)
             {
                 sql += " WHERE " + string.Join(" AND ", Query);
             }

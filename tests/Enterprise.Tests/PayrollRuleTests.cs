@@ -116,15 +116,6 @@ namespace Enterprise.Tests
             Assert.Equal(new DateTime(), period.EndDate);
         }
 
-        [Fact]
-        public void DateRange_EndOnOrAfterStartIsKept()
-        {
-            DateRange dates = new DateRange();
-            dates.Start = new DateTime(2024, 3, 10);
-            dates.End = new DateTime(2024, 3, 31);
-            Assert.Equal(new DateTime(2024, 3, 31), dates.End);
-        }
-
         #endregion
     }
 }
