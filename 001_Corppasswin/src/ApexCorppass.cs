@@ -94,10 +94,16 @@ namespace Corppass_win
 
             var request = new RestRequest(Method.GET);
             IRestResponse response = client.Execute(request);
+            // A failed response is shown to the user; it and a response without data give an
+            // empty string.
+            if (!response.IsSuccessful)
+            {
+                MessageBox.Show(" response.Content " + (response.ErrorException != null ? response.ErrorException.Message : response.Content));
+                return string.Empty;
+            }
             dynamic jouput = JObject.Parse(response.Content);
 
-            // A response without data.token, or with a body that is not JSON, throws here.
-            return jouput.data.token;
+            return jouput.data != null ? jouput.data.token : string.Empty;
         }
     }
 }

@@ -40,10 +40,9 @@ namespace Corppass_win
                 ClientSecret = "<UAT_CLIENT_SECRET>";
                 ClientId = "<UAT_CLIENT_ID>";
 
-                // The parameter TaxAgent is used here, not the normalised property, so a value
-                // other than "true" is sent as given. The callback is pre-encoded and must match
-                // the Corppass_stg path that GetToken reads for this environment.
-                URL = "https://apisandbox.iras.gov.sg/iras/sb/Authentication/CorpPassAuth?scope=EmpIncomeSub&callback_url=https%3A%2F%2Fauth.example%2FCorppass_stg%2Fredirect.aspx&tax_agent=" + TaxAgent + "&state=" + id + "";
+                // The normalised property is sent, not the parameter. The callback is pre-encoded
+                // and must match the Corppass_stg path that GetToken reads for this environment.
+                URL = "https://apisandbox.iras.gov.sg/iras/sb/Authentication/CorpPassAuth?scope=EmpIncomeSub&callback_url=https%3A%2F%2Fauth.example%2FCorppass_stg%2Fredirect.aspx&tax_agent=" + this.TaxAgent + "&state=" + id + "";
 
 
             }
@@ -53,7 +52,7 @@ namespace Corppass_win
                 ClientSecret = "<PROD_CLIENT_SECRET>";
                 ClientId = "<PROD_CLIENT_ID>";
 
-                URL = "https://apiservices.iras.gov.sg/iras/prod/Authentication/CorpPassAuth?scope=EmpIncomeSub&callback_url=https%3A%2F%2Fauth.example%2FCorppass%2Fredirect.aspx&tax_agent=" + TaxAgent + "&state=" + id + "";
+                URL = "https://apiservices.iras.gov.sg/iras/prod/Authentication/CorpPassAuth?scope=EmpIncomeSub&callback_url=https%3A%2F%2Fauth.example%2FCorppass%2Fredirect.aspx&tax_agent=" + this.TaxAgent + "&state=" + id + "";
 
 
             }
@@ -80,11 +79,11 @@ namespace Corppass_win
             request.AddHeader("X-IBM-Client-Secret", ClientSecret);
             request.AddHeader("Content-Type", "application/json");
             IRestResponse response = client.Execute(request);
-            // A failed response is only shown to the user; parsing still runs afterwards and
-            // throws if the body is not JSON.
+            // A failed response is shown to the user and gives an empty string.
             if (!response.IsSuccessful)
             {
                 MessageBox.Show(" response.Content " + (response.ErrorException != null ? response.ErrorException.Message : response.Content));
+                return string.Empty;
             }
             var jouput = JObject.Parse(response.Content);
 
@@ -163,9 +162,16 @@ namespace Corppass_win
 
             var request = new RestRequest(Method.GET);
             IRestResponse response = client.Execute(request);
+            // A failed response is shown as in Login; a response without data gives an empty
+            // string.
+            if (!response.IsSuccessful)
+            {
+                MessageBox.Show(" response.Content " + (response.ErrorException != null ? response.ErrorException.Message : response.Content));
+                return string.Empty;
+            }
             dynamic jouput = JObject.Parse(response.Content);
 
-            return jouput.data.token;
+            return jouput.data != null ? jouput.data.token : string.Empty;
         }
     }
 }

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Net;
+using System.Net.Sockets;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
@@ -165,6 +166,23 @@ namespace Enterprise.Tests
 
             Assert.Equal("", CloseMessageBoxes(() => CorpPassHelper.Create("IRAS", "UAT", _standIn.Proxy).Login("", "false"), out shown));
             Assert.Contains("missing state", Assert.Single(shown));
+        }
+
+        [Fact]
+        public void SignInAndToken_WhenTheProxyCannotBeReached_ShowTheErrorAndGiveEmpty()
+        {
+            TcpListener closed = new TcpListener(IPAddress.Loopback, 0);
+            closed.Start();
+            ProxyModel proxy = new ProxyModel { Domain = "http://127.0.0.1:" + ((IPEndPoint)closed.LocalEndpoint).Port, Uid = "", Pwd = "" };
+            closed.Stop();
+            List<string> shown;
+
+            Assert.Equal("", CloseMessageBoxes(() => CorpPassHelper.Create("IRAS", "UAT", proxy).Login("IRAS3", "false"), out shown));
+            Assert.StartsWith(" response.Content ", Assert.Single(shown));
+            Assert.Equal("", CloseMessageBoxes(() => CorpPassHelper.Create("IRAS", "UAT", proxy).GetToken("IRAS3"), out shown));
+            Assert.Single(shown);
+            Assert.Equal("", CloseMessageBoxes(() => CorpPassHelper.Create("APEX", "UAT", proxy).GetToken("APEX3"), out shown));
+            Assert.Single(shown);
         }
 
         [Fact]
