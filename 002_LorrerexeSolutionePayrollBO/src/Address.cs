@@ -12,6 +12,7 @@ namespace Lorrerex.eSolution.ePayroll.BO
     {
         #region Private member attribute
         private Company m_Company;
+        private Address m_CompanyAddress;
         private Country m_Country;
         /// <summary>
         /// Type and FormatType are chars and start as '\0', while the string fields start empty.
@@ -96,17 +97,20 @@ namespace Lorrerex.eSolution.ePayroll.BO
         void OnSerializingMethod(StreamingContext context)
         {
             if (m_Company != null)
+            {
+                m_CompanyAddress = m_Company.Address;
                 m_Company.Address = null;
+            }
         }
 
         /// <summary>
-        /// Restores the link on the in-memory objects once writing is done.
+        /// Puts the company's own address back on the in-memory objects once writing is done.
         /// </summary>
         [OnSerialized]
         void OnSerializedMethod(StreamingContext context)
         {
             if (m_Company != null)
-                m_Company.Address = this;
+                m_Company.Address = m_CompanyAddress;
         }
 
         /// <summary>

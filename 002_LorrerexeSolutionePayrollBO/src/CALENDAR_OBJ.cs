@@ -52,9 +52,9 @@ namespace Lorrerex.eSolution.ePayroll.BO
         {
             get
             {
-                // The switch matches the enum name, which does not depend on culture. Every
+                // The switch matches the enum name, upper-cased without the culture. Every
                 // DayOfWeek value has a case, so the fallback return is never reached.
-                switch (this.DATE.DayOfWeek.ToString().ToUpper())
+                switch (this.DATE.DayOfWeek.ToString().ToUpperInvariant())
                 {
                     case "MONDAY":
                         return 0;

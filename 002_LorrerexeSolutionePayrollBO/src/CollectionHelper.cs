@@ -86,8 +86,8 @@ namespace Lorrerex.eSolution.ePayroll.BO
         }
 
         /// <summary>
-        /// A null row returns default(T). Otherwise every column of the row's table must have a
-        /// public property of the same name; if not, prop is null and reading PropertyType throws.
+        /// A null row returns default(T). A column with no public property of the same name is
+        /// skipped.
         /// </summary>
         public static T CreateItem<T>(DataRow row)
         {
@@ -98,15 +98,18 @@ namespace Lorrerex.eSolution.ePayroll.BO
 
                 foreach (DataColumn column in row.Table.Columns)
                 {
-                    // A prefixed name such as "x.Code" becomes "Code". The column in the shared
-                    // table is renamed, so later rows of the same table see the short name.
-                    if (column.ColumnName.Contains("."))
-                        column.ColumnName = column.ColumnName.Split('.')[1];
+                    // A prefixed name such as "x.Code" is looked up as "Code"; the column in the
+                    // shared table keeps its name.
+                    string columnName = column.ColumnName;
+                    if (columnName.Contains("."))
+                        columnName = columnName.Split('.')[1];
 
-                    PropertyInfo prop = obj.GetType().GetProperty(column.ColumnName);
+                    PropertyInfo prop = obj.GetType().GetProperty(columnName);
+                    if (prop == null)
+                        continue;
                     try
                     {
-                        object val = row[column.ColumnName];
+                        object val = row[column];
 
                         // DBNull, empty and whitespace values all give an empty ToString(). They
                         // map to "", 0, false or new DateTime(). Other values are set as they are,

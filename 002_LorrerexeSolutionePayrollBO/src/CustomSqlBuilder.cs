@@ -76,11 +76,11 @@ namespace Lorrerex.eSolution.ePayroll.BO
                 {
                     for (int i = 0; i < qi.Value.Length; i++)
                     {
-                        base.sqlParameters.Add(item, qi.Value[i].ToString());
-                        // This runs once per element of Value. With two values the second pass
-                        // wraps the text again, giving "[[x]=@x]=@[x]=@x", and adds the same
-                        // parameter key twice.
-                        item = "[" + item + "]=@" + item;
+                        base.sqlParameters.Add(qi.Item, qi.Value[i].ToString());
+                        // Each value is kept under the column's name; the text is wrapped once,
+                        // on the first value.
+                        if (i == 0)
+                            item = "[" + item + "]=@" + item;
                     }
                 }
                 if (!string.IsNullOrEmpty(item))

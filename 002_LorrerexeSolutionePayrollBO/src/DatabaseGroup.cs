@@ -33,14 +33,11 @@ namespace Lorrerex.eSolution.ePayroll.BO
             Databases = new List<Database>();
         }
 
-        /// <summary>
-        /// Unlike the other two constructors, this one leaves Databases null. Callers must check
-        /// for null before enumerating it.
-        /// </summary>
         public DatabaseGroup(string groupId, string groupName)
         {
             GroupId = groupId;
             GroupName = groupName;
+            Databases = new List<Database>();
         }
 
         #endregion

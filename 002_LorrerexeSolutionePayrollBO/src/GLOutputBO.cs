@@ -696,8 +696,8 @@ namespace Lorrerex.eSolution.ePayroll.BO
             //First:  Check validity of the Split Group expression :  Need to contain a '[' and a ']'
             if (!string.IsNullOrEmpty(this.SplitExpressionValue.Trim()) && HasPrefix && HasSuffix)
             {
-                //2nd: Split the Split Group Expression based on "," and evaluate individually
-                string[] splitExprGrps = this.SplitExpressionValue.Split(new string[] { _separator }, StringSplitOptions.RemoveEmptyEntries);
+                //2nd: Split the Split Group Expression based on "," outside the brackets and evaluate individually
+                string[] splitExprGrps = Regex.Split(this.SplitExpressionValue, Regex.Escape(_separator) + @"(?![^\[]*\])").Where(g => g != string.Empty).ToArray();
                 if (splitExprGrps != null && splitExprGrps.Count() > 0)
                 {
                     //Split each Group Expression to allow multiple Condition for Conditional Single Expression

@@ -428,7 +428,7 @@ namespace Lorrerex.eSolution.ePayroll.BO
                 // The switch goes by the enum name, so the mapping holds only while DayOfWeek
                 // prints its English member names. Any unmatched value would fall through to 0,
                 // which also means Monday.
-                switch (m_date.DayOfWeek.ToString().ToUpper())
+                switch (m_date.DayOfWeek.ToString().ToUpperInvariant())
                 {
                     case "MONDAY":
                         c = 0;

@@ -5,6 +5,7 @@ namespace Lorrerex.eSolution.ePayroll.BO
     /// Monetary is business object for Forms module
     /// Monetary Bank
     /// </summary>
+    [DataContract(IsReference = true)]
     public class Monetary
     {
         /// <summary>
@@ -195,9 +196,9 @@ namespace Lorrerex.eSolution.ePayroll.BO
         /// <param name="nValue">Net amount</param>
         protected internal void INDO_MonetaryNoteDistribution(double nValue)
         {
-            // The same hundredths scaling as the standard split, so the rupiah units are also held
-            // in hundredths.
-            long nTotalNumber = System.Convert.ToInt64(System.Math.Round(nValue * 100));
+            // The rupiah units are face values, so the amount is rounded to whole rupiah, not
+            // scaled to hundredths.
+            long nTotalNumber = System.Convert.ToInt64(System.Math.Round(nValue));
 
             // The rupiah counts reuse the standard property names, so Hundred here counts the
             // largest rupiah unit, not a hundred.

@@ -123,9 +123,8 @@ namespace Lorrerex.eSolution.ePayroll.BO
                 object[] attr = pi.GetCustomAttributes(typeof(FieldAttribute), false);
                 if (attr != null && attr.Length > 0)
                 {
-                    // A decimal 0.00 prints differently from Decimal.Zero, so it still passes this
-                    // test and becomes a condition.
-                    if (pi.GetValue(item, null) != null && pi.GetValue(item, null).ToString() != "" && pi.GetValue(item, null).ToString() != 0.ToString() && pi.GetValue(item, null).ToString() != Decimal.Zero.ToString())
+                    // A decimal zero is compared by value, so 0.00 is skipped like 0.
+                    if (pi.GetValue(item, null) != null && pi.GetValue(item, null).ToString() != "" && pi.GetValue(item, null).ToString() != 0.ToString() && !Decimal.Zero.Equals(pi.GetValue(item, null)))
                         conditions.Add(new QI(((FieldAttribute)attr[0]).Name, pi.GetValue(item, null)));
                 }
             }
@@ -195,15 +194,14 @@ namespace Lorrerex.eSolution.ePayroll.BO
             {
                 foreach (string fixedColumn in fixedColumns)
                 {
-                    // GetFieldValue returns null for an unknown column, and ToString on it would
-                    // throw.
-                    string value = GetFieldValue(typeof(TModel), fixedColumn, item).ToString().Trim();
+                    // A null value, or an unknown column, gives an empty string and is skipped.
+                    string value = Convert.ToString(GetFieldValue(typeof(TModel), fixedColumn, item)).Trim();
                     strFixedCols += !string.IsNullOrEmpty(value) ? value + delimiter : string.Empty;
                 }
 
-                // Removes only the final character, so this assumes a one-character delimiter.
+                // Removes the final delimiter.
                 if (!string.IsNullOrEmpty(strFixedCols))
-                    strFixedCols = strFixedCols.Substring(0, strFixedCols.Length - 1);
+                    strFixedCols = strFixedCols.Substring(0, strFixedCols.Length - delimiter.Length);
             }
             return strFixedCols;
         }
@@ -313,19 +311,22 @@ namespace Lorrerex.eSolution.ePayroll.BO
 
                 foreach (DataColumn dataColumn in row.Table.Columns)
                 {
-                    // This renames the column in the shared DataTable, so each later row and every
-                    // other user of the table sees the name with its prefix removed.
-                    if (dataColumn.ColumnName.Contains("."))
+                    // The prefix is dropped from the name that is looked up; the table's own
+                    // column is left as it is.
+                    string columnName = dataColumn.ColumnName;
+                    if (columnName.Contains("."))
                     {
-                        dataColumn.ColumnName = dataColumn.ColumnName.Split('.')[1];
+                        columnName = columnName.Split('.')[1];
                     }
 
-                    // If no property matches, prop is null and the type checks that follow throw
-                    // NullReferenceException.
-                    PropertyInfo prop = obj.GetType().GetProperty(GetPropertyName(obj.GetType(), dataColumn.ColumnName));
+                    // A column that matches no property, such as an extra joined column, is
+                    // skipped.
+                    PropertyInfo prop = obj.GetType().GetProperty(GetPropertyName(obj.GetType(), columnName));
+                    if (prop == null)
+                        continue;
                     try
                     {
-                        Object value = row[dataColumn.ColumnName];
+                        Object value = row[dataColumn];
 
                         if (prop.PropertyType == typeof(string))
                         {
@@ -341,9 +342,9 @@ namespace Lorrerex.eSolution.ePayroll.BO
                         }
                         if (prop.PropertyType == typeof(int) || prop.PropertyType == typeof(long) || prop.PropertyType == typeof(int?) || prop.PropertyType == typeof(long?))
                         {
-                            // Assigns a boxed int 0 even to long properties; SetValue does not
-                            // widen the value, so this throws for long.
-                            prop.SetValue(obj, value.ToString().Trim() == string.Empty ? 0 : value, null);
+                            // The zero is of the property's underlying type, since SetValue does
+                            // not turn an int into a long?.
+                            prop.SetValue(obj, value.ToString().Trim() == string.Empty ? Convert.ChangeType(0, Nullable.GetUnderlyingType(prop.PropertyType) ?? prop.PropertyType) : value, null);
                         }
                         if (prop.PropertyType == typeof(bool) || prop.PropertyType == typeof(bool?))
                         {
@@ -458,12 +459,12 @@ namespace Lorrerex.eSolution.ePayroll.BO
                     listValues.Insert(0, row.Key);
                
                 
-                // Column types are taken from the first row only; a null in that row throws, and
-                // any later value of a different type fails to be stored.
+                // Column types are taken from the first row only; a null there leaves its column
+                // untyped, and any later value of a different type fails to be stored.
                 if (!assign && listValues != null && listValues.Count() > 0)
                 {
                     for (int i = 0; i < listValues.Count(); i++)
-                        table.Columns[i].DataType = listValues[i].GetType();
+                        table.Columns[i].DataType = listValues[i] != null ? listValues[i].GetType() : typeof(object);
                     assign = true;
                 }
                 DataRow newRow = table.NewRow();

@@ -102,7 +102,7 @@ namespace Lorrerex.eSolution.ePayroll.BO
         private double _LEN_OF_SVS_MTH = 0.00;
         /// <summary>
         /// The OLD_ members hold the placement before the change, and the unprefixed members hold
-        /// it after. OLD_DIVISION is serialized even though DIVISION is not.
+        /// it after.
         /// </summary>
         private string _OLD_CATEGORY = string.Empty;
         private string _OLD_DEPARTMENT = string.Empty;
@@ -363,11 +363,7 @@ namespace Lorrerex.eSolution.ePayroll.BO
             get { return _SECTION; }
             set { _SECTION = value; }
         }
-        /// <summary>
-        /// This property has no DataMember attribute, so DataContractSerializer leaves it out. A
-        /// value set on one side does not reach the other, and after deserialization the backing
-        /// field is null.
-        /// </summary>
+        [DataMember]
         public string DIVISION
         {
             get { return _DIVISION; }

@@ -10,6 +10,14 @@ namespace Enterprise.Tests
 {
     public class ColumnMappingTests
     {
+        /// <summary>
+        /// A caller's row model with a nullable long column.
+        /// </summary>
+        public class CountRow
+        {
+            public long? Count { get; set; }
+        }
+
         private static List<CodeMapping> CodeMappings()
         {
             return new List<CodeMapping>
@@ -47,7 +55,8 @@ namespace Enterprise.Tests
             table.Columns.Add("ID");
             table.Columns.Add("IsLocked");
             table.Columns.Add("LockEffDate");
-            table.Rows.Add(" U1 ", DBNull.Value, "", DBNull.Value);
+            table.Columns.Add("G.JoinedName");
+            table.Rows.Add(" U1 ", DBNull.Value, "", DBNull.Value, "joined");
 
             UserDBAccessControl item = ObjectModelCollectionHelper.CreateItem<UserDBAccessControl>(table.Rows[0]);
 
@@ -55,13 +64,18 @@ namespace Enterprise.Tests
             Assert.Equal(0, item.Id);
             Assert.Equal(false, item.IsDBLockedEnabled);
             Assert.Equal(new DateTime(), item.DBLockEffDate);
-            Assert.Equal("UserId", table.Columns[0].ColumnName);
+            Assert.Equal("U.UserId", table.Columns[0].ColumnName);
 
             DataTable claims = new DataTable();
             claims.Columns.Add("EMPCODE");
             claims.Columns.Add("EMPLOYEE_AMOUNT");
             claims.Rows.Add("E1", DBNull.Value);
             Assert.Equal(0m, ObjectModelCollectionHelper.CreateItem<Claim>(claims.Rows[0]).EmployeeAmount);
+
+            DataTable counts = new DataTable();
+            counts.Columns.Add("Count", typeof(long));
+            counts.Rows.Add(DBNull.Value);
+            Assert.Equal(0L, ObjectModelCollectionHelper.CreateItem<CountRow>(counts.Rows[0]).Count);
         }
 
         [Fact]
@@ -73,6 +87,7 @@ namespace Enterprise.Tests
             Assert.False(table.Columns.Contains("DESC"));
 
             table.Columns["Code"].ColumnName = "T.Code";
+            table.Columns.Add("JoinedName");
             IList<CodeMapping> back = CollectionHelper.ConvertTo<CodeMapping>(table);
 
             Assert.Equal("OT", back[1].Code);
@@ -118,6 +133,7 @@ namespace Enterprise.Tests
             Assert.Equal(new[] { "DBGroupId" }, ObjectModelCollectionHelper.GetColumnsByCategory(group, "AUDIT_FIXCOL_INSERT"));
             Assert.Empty(ObjectModelCollectionHelper.GetColumnsByCategory(group, ""));
             Assert.Equal(new[] { "GroupName" }, ObjectModelCollectionHelper.GetColumnsByCategory(new DatabaseGroup(), "AUDIT_UPDATE"));
+            Assert.Empty(new DatabaseGroup("G1", "Payroll").Databases);
         }
 
         [Fact]
@@ -137,6 +153,8 @@ namespace Enterprise.Tests
 
             Assert.Equal("U1,G1", ObjectModelCollectionHelper.GetStrFixedColumnsValues(item, "AUDIT_FIXCOL_UPDATE", false, false));
             Assert.Equal("U1|G1|U1|G1", ObjectModelCollectionHelper.GetStrFixedColumnsValues(item, "AUDIT_FIXCOL_INSERT,AUDIT_FIXCOL_DELETE", false, false, "|"));
+            item.UserId = null;
+            Assert.Equal("G1", ObjectModelCollectionHelper.GetStrFixedColumnsValues(item, "AUDIT_FIXCOL_UPDATE", false, false));
         }
 
         #endregion
@@ -160,6 +178,12 @@ namespace Enterprise.Tests
             Assert.Equal(2, pivot.Rows.Count);
             Assert.Equal(new object[] { "E1", 15m, 7m }, pivot.Rows[0].ItemArray);
             Assert.Equal(new object[] { "E2", 0m, 3m }, pivot.Rows[1].ItemArray);
+
+            // a claim not yet given an employee comes first
+            claims.Insert(0, new Claim { EmpCode = null, AllowDedCode = "MED", EmployeeAmount = 1m });
+            DataTable withNoEmployee = claims.ToPivotTable(c => c.AllowDedCode, c => c.EmpCode, g => g.Sum(c => c.EmployeeAmount));
+            Assert.Equal(3, withNoEmployee.Rows.Count);
+            Assert.Equal(new object[] { "E1", 15m, 7m }, withNoEmployee.Rows[1].ItemArray);
         }
 
         #endregion

@@ -70,5 +70,25 @@ namespace Enterprise.Tests
             Assert.Equal(12, back.MONTHPERYEAR);
             Assert.Equal(2, back.iCODE6);
         }
+
+        [Fact]
+        public void TransferProgressionAndMonetary_RoundTrip_KeepTheirValues()
+        {
+            TransferItem transfer = RoundTrip(new TransferItem { Id = 3, EmpNo = "E001", Division = "D2" });
+            Assert.Equal(3, transfer.Id);
+            Assert.Equal("E001", transfer.EmpNo);
+            Assert.Equal("D2", transfer.Division);
+
+            EMPPROS_OBJ progression = RoundTrip(new EMPPROS_OBJ { OLD_DIVISION = "D1", DIVISION = "D2" });
+            Assert.Equal("D1", progression.OLD_DIVISION);
+            Assert.Equal("D2", progression.DIVISION);
+
+            Monetary sent = new Monetary();
+            sent.Bank.Amount = 187.65;
+            Monetary back = RoundTrip(sent);
+            Assert.Equal(187.65, back.Bank.Amount);
+            Assert.Equal(new long[] { 1, 1, 3, 1 }, new[] { back.Hundred, back.Fifty, back.Ten, back.FiveCent });
+            Assert.Same(back, back.Bank.Monetary);
+        }
     }
 }

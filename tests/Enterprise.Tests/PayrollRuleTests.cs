@@ -23,6 +23,11 @@ namespace Enterprise.Tests
             Assert.Equal(new Dictionary<string, object> { { "X", "1" } }, condition.KeyValues);
             Assert.Equal("CCID", Assert.Single(expression[1]).GetActualGroupExpressionValue());
 
+            // a comma between the key/value pairs stays inside its group
+            GLOutputSplitExpression part = Assert.Single(new GLOutputExpression("[SATID],[A3?X:1,Y:2]"));
+            Assert.Equal(2, part.Count);
+            Assert.Equal(new Dictionary<string, object> { { "X", "1" }, { "Y", "2" } }, Assert.Single(part[1]).KeyValues);
+
             GLOutputCondition twoKeys = Assert.Single(new GLOutputSplitExpressionGroup("[A3 ? X:1 , Y:2]"));
             Assert.Equal(new Dictionary<string, object> { { "X", "1" }, { "Y", "2" } }, twoKeys.KeyValues);
         }
@@ -58,10 +63,11 @@ namespace Enterprise.Tests
         {
             Monetary monetary = new Monetary();
             monetary.Bank.B_Country = "INDONESIA";
-            monetary.Bank.Amount = 12345.67;
+            monetary.Bank.Amount = 187650;
 
-            // 10000, 1000, 500, 200, 100, 50, 10, 5, 2 and 1 rupiah; the 0.67 is counted nowhere
-            Assert.Equal(new long[] { 1, 2, 0, 1, 1, 0, 4, 1, 0, 0 }, new[] { monetary.Hundred, monetary.Fifty, monetary.Ten, monetary.Five, monetary.Two, monetary.One, monetary.FiftyCent, monetary.TwentyCent, monetary.TenCent, monetary.FiveCent });
+            // 1000000, 100000, 50000, 20000, 10000, 5000, 1000, 500, 200 and 100 rupiah; the 50
+            // is counted nowhere
+            Assert.Equal(new long[] { 0, 1, 1, 1, 1, 1, 2, 1, 0, 1 }, new[] { monetary.Hundred, monetary.Fifty, monetary.Ten, monetary.Five, monetary.Two, monetary.One, monetary.FiftyCent, monetary.TwentyCent, monetary.TenCent, monetary.FiveCent });
         }
 
         #endregion
@@ -90,6 +96,17 @@ namespace Enterprise.Tests
             Assert.Equal(10, rows.End);
 
             Assert.Equal("2020/03/05", ConvertUtility.ConvertDateToLocalizeString(new DateTime(2020, 3, 5, 14, 30, 0)));
+            System.Globalization.CultureInfo culture = System.Globalization.CultureInfo.CurrentCulture;
+            try
+            {
+                // a server whose dates are written with dots
+                System.Globalization.CultureInfo.CurrentCulture = new System.Globalization.CultureInfo("de-DE");
+                Assert.Equal("2020/03/05", ConvertUtility.ConvertDateToLocalizeString(new DateTime(2020, 3, 5)));
+            }
+            finally
+            {
+                System.Globalization.CultureInfo.CurrentCulture = culture;
+            }
             Assert.Equal(6, new CALENDAR_OBJ { DATE = new DateTime(2024, 3, 10) }.DAY_OF_WEEK_START);
             Assert.Equal(2, new Calendar { Date = new DateTime(2024, 3, 13) }.dayOfWeekStart);
             Assert.Equal(2, new Computation().iCODE6);

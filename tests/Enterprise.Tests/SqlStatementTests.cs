@@ -47,6 +47,11 @@ namespace Enterprise.Tests
             CustomSqlBuilder<DBInDBGroup> delete = new CustomSqlBuilder<DBInDBGroup>().Delete(new QI("DBGroupId", "G1"), new QI("DBName", "DB1"));
             Assert.Equal("DELETE FROM [DB_IN_DBGROUP] WHERE [DBGroupId]=@DBGroupId AND [DBName]=@DBName", delete.ToString());
             Assert.Equal(new[] { P("DBGroupId", "G1"), P("DBName", "DB1") }, delete.sqlParameters);
+
+            // a column given two values is compared once, and both values keep its name
+            CustomSqlBuilder<CodeMapping> twoValues = new CustomSqlBuilder<CodeMapping>().Where(new QI("CATEGORY", "PAY", "DED"), new QI("CODE", "OT"));
+            Assert.Equal("SELECT * FROM [CODE] WHERE [CATEGORY]=@CATEGORY AND [CODE]=@CODE", twoValues.ToString());
+            Assert.Equal(new[] { P("CATEGORY", "PAY"), P("CATEGORY", "DED"), P("CODE", "OT") }, twoValues.sqlParameters);
         }
 
         #endregion
