@@ -15,12 +15,12 @@ namespace Lorrerex.eSolution.ePayroll.BO
         /// </summary>
         public CustomSqlBuilder<TModel> Select(string[] columns)
         {
-            List<string> list = new List<string>();
-            foreach (string str in columns)
+            List<string> columnList = new List<string>();
+            foreach (string column in columns)
             {
-                list.Add("[" + str + "]");
+                columnList.Add("[" + column + "]");
             }
-            base.PassInColumns = list.ToArray();
+            base.PassInColumns = columnList.ToArray();
             return this;
         }
 
@@ -28,45 +28,44 @@ namespace Lorrerex.eSolution.ePayroll.BO
         {
             base.SqlType = SqlBuilderTypes.Update;
             base.DataItem = item;
-            foreach (string str in columns)
+            foreach (string column in columns)
             {
                 // The value is read from the item by reflection on the item's runtime type, which
                 // can be a subtype of TModel.
-                base.sqlParameters.Add(str, ObjectModelCollectionHelper.GetFieldValue<TModel>(item.GetType(), str, item));
+                base.sqlParameters.Add(column, ObjectModelCollectionHelper.GetFieldValue<TModel>(item.GetType(), column, item));
             }
-            List<string> list = new List<string>();
-            foreach (string str2 in columns)
+            List<string> assignments = new List<string>();
+            foreach (string column in columns)
             {
-                list.Add(string.Concat(new object[] { "[", str2, "]=@", str2 }));
+                assignments.Add("[" + column + "]=@" + column);
             }
-            base.PassInColumns = list.ToArray();
+            base.PassInColumns = assignments.ToArray();
             return this;
         }
 
         public CustomSqlBuilder<TModel> Insert(List<string> columns, TModel item)
         {
-            List<string> list2 = new List<string>();
+            List<string> parameterNames = new List<string>();
             base.SqlType = SqlBuilderTypes.Insert;
             base.DataItem = item;
-            List<string> list3 = columns;
-            foreach (string str in list3)
+            foreach (string column in columns)
             {
-                base.sqlParameters.Add(str, ObjectModelCollectionHelper.GetFieldValue<TModel>(item.GetType(), str, item));
+                base.sqlParameters.Add(column, ObjectModelCollectionHelper.GetFieldValue<TModel>(item.GetType(), column, item));
             }
-            List<string> list = new List<string>();
-            foreach (string str2 in list3)
+            List<string> columnList = new List<string>();
+            foreach (string column in columns)
             {
-                list.Add("[" + str2 + "]");
-                list2.Add("@" + str2);
+                columnList.Add("[" + column + "]");
+                parameterNames.Add("@" + column);
             }
-            base.PassInColumns = list.ToArray();
-            base.InsertValues = list2.ToArray();
+            base.PassInColumns = columnList.ToArray();
+            base.InsertValues = parameterNames.ToArray();
             return this;
         }
 
         public CustomSqlBuilder<TModel> Where(params QI[] queryItems)
         {
-            List<string> list = new List<string>();
+            List<string> conditions = new List<string>();
             foreach (QI qi in queryItems)
             {
                 string item = qi.Item;
@@ -85,10 +84,10 @@ namespace Lorrerex.eSolution.ePayroll.BO
                 }
                 if (!string.IsNullOrEmpty(item))
                 {
-                    list.Add(item);
+                    conditions.Add(item);
                 }
             }
-            this.Query = list.ToArray();
+            this.Query = conditions.ToArray();
             return this;
         }
 
