@@ -45,11 +45,9 @@ namespace Lorrerex.eSolution.ePayroll.BO
         /// </summary>
         public static List<string> GetColumns<TModel>(TModel item, string category, bool inclDefaultCol = true, bool inclIdentityCol = true)
         {
-            Type type = item.GetType();
             PropertyInfo[] properties = item.GetType().GetProperties();
             List<string> columns = new List<string>();
 
-            int i = 0;
             foreach (PropertyInfo pi in properties)
             {
                 bool isAdd = true;
@@ -77,7 +75,6 @@ namespace Lorrerex.eSolution.ePayroll.BO
                     if (isAdd)
                         columns.Add(((FieldAttribute)attr[0]).Name);
                 }
-                i++;
             }
             return columns;
         }
@@ -88,7 +85,6 @@ namespace Lorrerex.eSolution.ePayroll.BO
         /// </summary>
         public static List<string> GetColumnsByCategory<TModel>(TModel item, string category)
         {
-            Type type = item.GetType();
             PropertyInfo[] properties = item.GetType().GetProperties();
             List<string> columns = new List<string>();
 
@@ -114,7 +110,6 @@ namespace Lorrerex.eSolution.ePayroll.BO
         /// </summary>
         public static List<QI> GetConditions<TModel>(TModel item)
         {
-            Type type = item.GetType();
             PropertyInfo[] properties = item.GetType().GetProperties();
             List<QI> conditions = new List<QI>();
 
