@@ -27,7 +27,7 @@ namespace Enterprise.Tests
             };
         }
 
-        #region Rows and objects (P2)
+        #region Rows and objects
 
         [Fact]
         public void ObjectModelConvertTo_ListToTableAndBack_UsesFieldNamesAndKeepsValues()
@@ -97,7 +97,7 @@ namespace Enterprise.Tests
 
         #endregion
 
-        #region Column mapping (P3)
+        #region Column mapping
 
         [Fact]
         public void ColumnAndPropertyLookups_FollowTheFieldAttributes()
@@ -159,7 +159,7 @@ namespace Enterprise.Tests
 
         #endregion
 
-        #region Pivot (P4)
+        #region Pivot
 
         [Fact]
         public void ToPivotTable_GivesOneRowPerKeyAndOneColumnPerValue()

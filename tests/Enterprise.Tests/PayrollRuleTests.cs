@@ -7,7 +7,7 @@ namespace Enterprise.Tests
 {
     public class PayrollRuleTests
     {
-        #region GL account-code expressions (P7)
+        #region GL account-code expressions
 
         [Fact]
         public void GLOutputExpression_SplitsIntoGroupsAndConditions()
@@ -47,7 +47,7 @@ namespace Enterprise.Tests
 
         #endregion
 
-        #region Cash note breakdown (P8)
+        #region Cash note breakdown
 
         [Fact]
         public void Monetary_BankAmountFillsTheNoteAndCoinCounts()
@@ -72,7 +72,7 @@ namespace Enterprise.Tests
 
         #endregion
 
-        #region Period and date rules (P9)
+        #region Period and date rules
 
         [Fact]
         public void PeriodAndDateRules_GiveTheDocumentedAnswers()

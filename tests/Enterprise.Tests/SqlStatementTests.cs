@@ -12,7 +12,7 @@ namespace Enterprise.Tests
             return new KeyValuePair<string, object>(name, value);
         }
 
-        #region SQL statements (P5)
+        #region SQL statements
 
         [Fact]
         public void CustomSqlBuilder_Update_NamesTheTableAndKeepsValuesAsParameters()
@@ -56,7 +56,7 @@ namespace Enterprise.Tests
 
         #endregion
 
-        #region Encrypted-column fragments (P6)
+        #region Encrypted-column fragments
 
         [Fact]
         public void Query_WrapsValuesOnlyWhenTheFlagIsT()
