@@ -15,12 +15,12 @@ namespace Corppass_win
         private string Enviroment { get; set; }
         private string URL { get; set; }
         private string TaxAgent { get; set; }
-        private ProxyModel _proxyDialog;
+        private ProxyModel _proxyModel;
 
         public ApexCorppass(string Enviroment, ProxyModel ProxyModel)
         {
             this.Enviroment = Enviroment;
-            this._proxyDialog = ProxyModel;
+            this._proxyModel = ProxyModel;
         }
 
         public string Login(string Id, string TaxAgent)
@@ -34,8 +34,7 @@ namespace Corppass_win
                 // builds the non-agent address.
                 if (TaxAgent == "true")
                 {
-                    string TaxAgents = "Y";
-                    URL = "https://auth.example/apex/iras.aspx?id=" + Id + "&scope=i&agent=" + TaxAgents;
+                    URL = "https://auth.example/apex/iras.aspx?id=" + Id + "&scope=i&agent=Y";
                 }
                 else
                 {
@@ -46,8 +45,7 @@ namespace Corppass_win
             {
                 if (TaxAgent == "true")
                 {
-                    string TaxAgents = "Y";
-                    URL = "https://auth.example/apexprd/iras.aspx?id=" + Id + "&scope=i&agent=" + TaxAgents;
+                    URL = "https://auth.example/apexprd/iras.aspx?id=" + Id + "&scope=i&agent=Y";
                 }
                 else
                 {
@@ -80,14 +78,14 @@ namespace Corppass_win
             }
             var client = new RestClient(URL);
 
-            if (!string.IsNullOrEmpty(_proxyDialog.Domain))
+            if (!string.IsNullOrEmpty(_proxyModel.Domain))
             {
-                IWebProxy proxy = new WebProxy(_proxyDialog.Domain);
+                IWebProxy proxy = new WebProxy(_proxyModel.Domain);
                 // Credentials are set only when both Uid and Pwd are non-empty; a null value
                 // passes this check.
-                if (_proxyDialog.Uid != string.Empty && _proxyDialog.Pwd != string.Empty)
+                if (_proxyModel.Uid != string.Empty && _proxyModel.Pwd != string.Empty)
                 {
-                    proxy.Credentials = new NetworkCredential(_proxyDialog.Uid, _proxyDialog.Pwd);
+                    proxy.Credentials = new NetworkCredential(_proxyModel.Uid, _proxyModel.Pwd);
                 }
                 client.Proxy = proxy;
             }

@@ -19,12 +19,12 @@ namespace Corppass_win
         private string ClientId { get; set; }
         private string ClientSecret { get; set; }
         private string TaxAgent { get; set; }
-        private ProxyModel _proxyDialog;
+        private ProxyModel _proxyModel;
 
         public Corppass(string Enviroment, ProxyModel ProxyModel)
         {
             this.Enviroment = Enviroment;
-            this._proxyDialog = ProxyModel;
+            this._proxyModel = ProxyModel;
         }
         public string Login(string id, string TaxAgent)
         {
@@ -61,12 +61,12 @@ namespace Corppass_win
             // earlier call set it.
             var client = new RestClient(URL);
 
-            if (!string.IsNullOrEmpty(_proxyDialog.Domain))
+            if (!string.IsNullOrEmpty(_proxyModel.Domain))
             {
-                IWebProxy proxy = new WebProxy(_proxyDialog.Domain);
-                if (_proxyDialog.Uid != string.Empty && _proxyDialog.Pwd != string.Empty)
+                IWebProxy proxy = new WebProxy(_proxyModel.Domain);
+                if (_proxyModel.Uid != string.Empty && _proxyModel.Pwd != string.Empty)
                 {
-                    proxy.Credentials = new NetworkCredential(_proxyDialog.Uid, _proxyDialog.Pwd);
+                    proxy.Credentials = new NetworkCredential(_proxyModel.Uid, _proxyModel.Pwd);
                 }
                 client.Proxy = proxy;
             }
@@ -114,18 +114,18 @@ namespace Corppass_win
             }
             var client = new RestClient(URL);
 
-            if (!string.IsNullOrEmpty(_proxyDialog.Domain))
+            if (!string.IsNullOrEmpty(_proxyModel.Domain))
             {
-                IWebProxy proxy = new WebProxy(_proxyDialog.Domain);
-                if (_proxyDialog.Uid != string.Empty && _proxyDialog.Pwd != string.Empty)
+                IWebProxy proxy = new WebProxy(_proxyModel.Domain);
+                if (_proxyModel.Uid != string.Empty && _proxyModel.Pwd != string.Empty)
                 {
-                    proxy.Credentials = new NetworkCredential(_proxyDialog.Uid, _proxyDialog.Pwd);
+                    proxy.Credentials = new NetworkCredential(_proxyModel.Uid, _proxyModel.Pwd);
                 }
                 client.Proxy = proxy;
             }
 
             var request = new RestRequest(Method.GET);
-            IRestResponse response = client.Execute(request);
+            client.Execute(request);
         }
 
         /// <summary>
@@ -150,12 +150,12 @@ namespace Corppass_win
             }
             var client = new RestClient(URL);
 
-            if (!string.IsNullOrEmpty(_proxyDialog.Domain))
+            if (!string.IsNullOrEmpty(_proxyModel.Domain))
             {
-                IWebProxy proxy = new WebProxy(_proxyDialog.Domain);
-                if (_proxyDialog.Uid != string.Empty && _proxyDialog.Pwd != string.Empty)
+                IWebProxy proxy = new WebProxy(_proxyModel.Domain);
+                if (_proxyModel.Uid != string.Empty && _proxyModel.Pwd != string.Empty)
                 {
-                    proxy.Credentials = new NetworkCredential(_proxyDialog.Uid, _proxyDialog.Pwd);
+                    proxy.Credentials = new NetworkCredential(_proxyModel.Uid, _proxyModel.Pwd);
                 }
                 client.Proxy = proxy;
             }
