@@ -88,7 +88,7 @@ namespace Enterprise.Tests
             }
         }
 
-        #region Jobs
+        #region Sign-in and token
 
         [Fact]
         public void Create_GivesTheHandlerOfEachProviderAndRefusesOthers()
